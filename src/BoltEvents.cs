@@ -18,4 +18,17 @@ public static class BoltEvents
         // Extra arguments reach the graph as one array.
         CustomEvent.Trigger(target, name, args);
     }
+
+    /// <summary>
+    /// Runs macro in the target's flow machine, adding the machine if the target has none.
+    /// </summary>
+    public static void SetFlowMachineGraph(GameObject target, FlowMacro macro)
+    {
+        var flowMachine = target.GetComponent<FlowMachine>();
+        if (flowMachine == null)
+        {
+            flowMachine = target.AddComponent<FlowMachine>();
+        }
+        flowMachine.nest.macro = macro;
+    }
 }

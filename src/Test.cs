@@ -6,8 +6,8 @@ public class Test : MonoBehaviour
 
     void Start()
     {
-        // Hands the macro to BoltExt for this object once, at Start.
-        BoltExt.SetFlowMachineGraph(this.gameObject, macro);
+        // Hands the macro to BoltEvents for this object once, at Start.
+        BoltEvents.SetFlowMachineGraph(this.gameObject, macro);
     }
 
     void Update()

@@ -11,7 +11,7 @@ namespace Ludiq.Generated.Aot
 	/// Automatically generated type loads to the AOT compiler.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Preserve keeps the managed code stripper from deleting this method. Without it, nothing

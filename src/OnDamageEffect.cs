@@ -1,0 +1,9 @@
+/// <summary>
+/// 受击效果
+/// </summary>
+public enum OnDamageEffect
+{
+    None,
+    GoDown,
+    RayFire
+}

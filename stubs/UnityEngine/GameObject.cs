@@ -1,0 +1,134 @@
+// Stand-in for UnityEngine.GameObject (Unity engine): components, activation, lookup by name or
+// path, SendMessage.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace UnityEngine
+{
+    public sealed class GameObject : Object
+    {
+        internal readonly List<Component> components = new List<Component>();
+        internal bool isAsset;
+        internal bool keptOnLoad;
+        private bool _activeSelf = true;
+
+        public GameObject(string name, params Type[] components)
+        {
+            this.name = name;
+            var rect = components.Contains(typeof(RectTransform));
+            Attach(rect ? new RectTransform() : new Transform());
+            EngineHost.objects.Add(this);
+            foreach (var type in components)
+            {
+                if (type != typeof(RectTransform)) AddComponent(type);
+            }
+        }
+
+        public Transform transform { get; private set; }
+
+        public bool activeSelf { get { return _activeSelf; } }
+
+        public bool activeInHierarchy
+        {
+            get { return _activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
+        }
+
+        internal bool inScene { get { return !destroyed && !transform.root.gameObject.isAsset; } }
+
+        public void SetActive(bool value)
+        {
+            _activeSelf = value;
+            if (value) AwakeTree();
+        }
+
+        private void Attach(Component component)
+        {
+            component.gameObject = this;
+            if (component is Transform t) transform = t;
+            components.Add(component);
+        }
+
+        public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
+
+        public Component AddComponent(Type componentType)
+        {
+            var component = (Component)Activator.CreateInstance(componentType);
+            Attach(component);
+            if (component is MonoBehaviour behaviour && activeInHierarchy && inScene) behaviour.DoAwake();
+            return component;
+        }
+
+        public T GetComponent<T>() { return components.OfType<T>().FirstOrDefault(); }
+
+        public T[] GetComponents<T>() { return components.OfType<T>().ToArray(); }
+
+        /// <summary>Finds an active object by name, or by a path of names such as "Canvas/handBtns".</summary>
+        public static GameObject Find(string name)
+        {
+            var parts = name.Split('/');
+            foreach (var go in EngineHost.objects)
+            {
+                if (!go.inScene || !go.activeInHierarchy) continue;
+                var t = go.transform;
+                int i = parts.Length - 1;
+                while (i >= 0 && t != null && t.name == parts[i])
+                {
+                    t = t.parent;
+                    i--;
+                }
+                if (i < 0) return go;
+            }
+            return null;
+        }
+
+        /// <summary>Calls the named method on every MonoBehaviour of this object that has it.</summary>
+        public void SendMessage(string methodName, object value)
+        {
+            foreach (var behaviour in components.OfType<MonoBehaviour>().ToList())
+            {
+                behaviour.Send(methodName, value);
+            }
+        }
+
+        internal GameObject CloneTree(Dictionary<Object, Object> map)
+        {
+            var copy = new GameObject(name);
+            copy._activeSelf = _activeSelf;
+            copy.components.Clear();
+            map[this] = copy;
+            foreach (var component in components)
+            {
+                var clone = (Component)component.CloneMembers();
+                if (clone is Transform t) t.ClearHierarchy();
+                if (clone is MonoBehaviour b) b.ClearLifecycle();
+                copy.Attach(clone);
+                map[component] = clone;
+            }
+            foreach (var child in transform.children)
+            {
+                child.gameObject.CloneTree(map).transform.SetParent(copy.transform, false);
+            }
+            return copy;
+        }
+
+        internal IEnumerable<GameObject> Tree()
+        {
+            yield return this;
+            foreach (var child in transform.children.ToList())
+            {
+                foreach (var go in child.gameObject.Tree()) yield return go;
+            }
+        }
+
+        internal void AwakeTree()
+        {
+            if (!activeInHierarchy || !inScene) return;
+            foreach (var go in Tree())
+            {
+                if (!go.activeInHierarchy) continue;
+                foreach (var behaviour in go.components.OfType<MonoBehaviour>().ToList()) behaviour.DoAwake();
+            }
+        }
+    }
+}
