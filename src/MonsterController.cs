@@ -60,6 +60,9 @@ public class MonsterController : MonoBehaviour
                 var height = GetComponent<BoxCollider>().size.y;
                 transform.position -= Vector3.up * (height * damageValue / 100);
                 break;
+            case OnDamageEffect.RayFire:
+                _RayfireRigid.Demolish();
+                break;
         }
         
       
