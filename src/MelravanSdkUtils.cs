@@ -182,6 +182,11 @@ public class MelravanSdkUtils : MonoBehaviour
         {
             oohSdkListener.OnInit();
         }
+
+        if (OnSdkInitFinished != null)
+        {
+            OnSdkInitFinished();
+        }
     }
     
     /// <summary>
@@ -204,6 +209,7 @@ public class MelravanSdkUtils : MonoBehaviour
 
         Debug.Log("CurrentSdkVersion : 2.0.4.1");
         modules.Add(SDKModule.RewardVideo, new RewardVideoAdManager("RewardVideo"));
+        modules.Add(SDKModule.FullScreenAd, new FullScreenAdManager("FullScreenAd"));
         // Modules must be registered before this call, because InitSuccess runs OnSdkInitFinish
         // over the current module set and a module added later never gets OnInit.
         LGSDKCore.Init(InitSuccess);

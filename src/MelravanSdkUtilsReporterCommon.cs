@@ -297,5 +297,6 @@ public class MelravanSdkUtilsReporterCommon : MonoBehaviour, IReporter
 
 	public void Controller_enableAudio(bool enable)
 	{
+		AudioListener.pause = !enable;
 	}
 }

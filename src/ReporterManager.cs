@@ -19,6 +19,7 @@ public class ReporterManager : MonoBehaviour, ZENROTIA.IReporter
             if (_instance == null)
             {
                 _instance = new GameObject("Reporter").AddComponent<ReporterManager>();
+                _instance._reporter = _instance.gameObject.AddComponent<MelravanSdkUtilsReporterCommon>();
             }
             return _instance;
         }

@@ -55,7 +55,7 @@ public class SDKManager : MonoBehaviour
 
     {
 
-
+        MelravanSdkUtils.Initialize();
 
     }
 
@@ -67,8 +67,7 @@ public class SDKManager : MonoBehaviour
 
         get
         {
-            // This always reports that init has finished, so callers never wait.
-            return true;
+            return MelravanSdkUtils.IsSdkInitFinished();
         }
     }
 
@@ -78,8 +77,7 @@ public class SDKManager : MonoBehaviour
 
     {
 
-        // This always returns an empty string.
-        return "";
+        return MelravanSdkUtils.GetOpenUdid();
 
     }
 
@@ -88,6 +86,8 @@ public class SDKManager : MonoBehaviour
     public void InAppRating()
 
     {
+
+        MelravanSdkUtils.InAppRating();
 
     }
 
@@ -107,6 +107,8 @@ public class SDKManager : MonoBehaviour
 
     public void PlayAd(UnityAction<bool> callback, string description)
     {
+        // The callback gets the rewarded flag.
+        MelravanSdkUtils.ShowRewardVideo((isRewarded, isJumpLink) => callback(isRewarded), description);
     }
 
 

@@ -13,6 +13,7 @@ namespace ZENROTIA
 
         public void Login()
         {
+            MelravanSdkUtils.AccountLogin();
         }
 
         public void PlayAd()
@@ -26,6 +27,7 @@ namespace ZENROTIA
 
         public void Logout()
         {
+            MelravanSdkUtils.AccountSwitch();
         }
     }
 }

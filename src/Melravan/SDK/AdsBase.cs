@@ -164,6 +164,7 @@ namespace Melravan.SDK
         protected virtual void OnClose()
         {
             Log("OnClose");
+            MelravanSdkUtils.SetAudio(true);
             if (absMediation != null)
             {
                 absMediation.Dispose();
