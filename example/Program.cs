@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 /// <summary>
 /// Plays the engine's part: builds a scene's objects in code, runs frames, feeds input and prints
@@ -6,25 +7,22 @@ using System;
 /// </summary>
 public static class Program
 {
+    private static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>
+    {
+        { "battle", BattleExample.Run },
+        { "dig", DigExample.Run },
+        { "ui", UiExample.Run },
+        { "sdk", SdkExample.Run },
+    };
+
     public static int Main(string[] args)
     {
-        switch (args.Length == 1 ? args[0] : "")
+        if (args.Length != 1 || !scenes.TryGetValue(args[0], out var run))
         {
-            case "battle":
-                BattleExample.Run();
-                return 0;
-            case "dig":
-                DigExample.Run();
-                return 0;
-            case "ui":
-                UiExample.Run();
-                return 0;
-            case "sdk":
-                SdkExample.Run();
-                return 0;
-            default:
-                Console.Error.WriteLine("usage: dotnet run --project example -- battle|dig|ui|sdk");
-                return 2;
+            Console.Error.WriteLine("usage: dotnet run --project example -- battle|dig|ui|sdk");
+            return 2;
         }
+        run();
+        return 0;
     }
 }
