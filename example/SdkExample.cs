@@ -68,9 +68,14 @@ public class SdkExample
 
         Console.WriteLine("second start, no reward ad id, one-second frames:");
         EngineHost.Reset();
+        LGSDKCore.AppLogService.events.Clear();
         Build("").demo.Init();
         Time.deltaTime = 1;
-        EngineHost.RunFrames(33);
-        Console.WriteLine("t=" + Time.time + ": reward video available " + MelravanSdkUtils.IsRewardVideoAvailable());
+        for (int requests = 0; Time.time < 65; EngineHost.RunFrame())
+        {
+            var sent = LGSDKCore.AppLogService.events.FindAll(e => e.Key == "melravan_game_request" && e.Value.Contains("激励视频")).Count;
+            if (sent != requests) Console.WriteLine("t=" + Time.time + "s: reward video requested (" + sent + "), available " + MelravanSdkUtils.IsRewardVideoAvailable());
+            requests = sent;
+        }
     }
 }

@@ -31,8 +31,6 @@ namespace UnityEngine
 
     public struct RaycastHit
     {
-        public Vector3 point { get; set; }
-        public Collider collider { get; set; }
     }
 
     public static class Physics
@@ -55,7 +53,6 @@ namespace UnityEngine.AI
 {
     public class NavMeshPath
     {
-        public Vector3[] corners { get; internal set; } = new Vector3[0];
     }
 
     public class NavMeshAgent : Component
@@ -68,9 +65,7 @@ namespace UnityEngine.AI
 
         public bool CalculatePath(Vector3 targetPosition, NavMeshPath path)
         {
-            if (isWalkable != null && !isWalkable(targetPosition)) return false;
-            path.corners = new[] { transform.position, targetPosition };
-            return true;
+            return isWalkable == null || isWalkable(targetPosition);
         }
     }
 }

@@ -19,8 +19,6 @@ namespace UnityEngine
 
         public int childCount { get { return children.Count; } }
 
-        public Transform GetChild(int index) { return children[index]; }
-
         internal void ClearHierarchy()
         {
             _parent = null;

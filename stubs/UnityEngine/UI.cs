@@ -51,8 +51,6 @@ namespace UnityEngine
 
     public class AudioSource : Component
     {
-        public AudioClip clip { get; set; }
-
         public bool isPlaying { get; private set; }
 
         public void Play()
