@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -99,7 +100,8 @@ namespace UnityEngine
             map[this] = copy;
             foreach (var component in components)
             {
-                var clone = (Component)component.CloneMembers();
+                var clone = (Component)Activator.CreateInstance(component.GetType());
+                CopySerializedFields(component, clone);
                 if (clone is Transform t) t.ClearHierarchy();
                 if (clone is MonoBehaviour b) b.ClearLifecycle();
                 copy.Attach(clone);
@@ -110,6 +112,21 @@ namespace UnityEngine
                 child.gameObject.CloneTree(map).transform.SetParent(copy.transform, false);
             }
             return copy;
+        }
+
+        /// <summary>
+        /// As Unity serializes them: the engine's own state, and a script's public fields; a
+        /// script's private fields keep the values its constructor gives.
+        /// </summary>
+        private static void CopySerializedFields(Component from, Component to)
+        {
+            for (var type = from.GetType(); type != typeof(Object); type = type.BaseType)
+            {
+                foreach (var field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (field.IsPublic || type.Assembly == typeof(Object).Assembly) field.SetValue(to, field.GetValue(from));
+                }
+            }
         }
 
         internal IEnumerable<GameObject> Tree()

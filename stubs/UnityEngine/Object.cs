@@ -38,9 +38,9 @@ namespace UnityEngine
         public static T Instantiate<T>(T original) where T : Object { return Instantiate(original, null); }
 
         /// <summary>
-        /// Copies the GameObject (or the component's GameObject) with its children and components.
-        /// References to objects inside the copied tree are pointed at their copies, then Awake runs
-        /// on the copies.
+        /// Copies the GameObject (or the component's GameObject) with its children and components,
+        /// their serialized fields copied. References to objects inside the copied tree are
+        /// pointed at their copies, then Awake runs on the copies.
         /// </summary>
         public static T Instantiate<T>(T original, Transform parent) where T : Object
         {
