@@ -84,7 +84,7 @@ namespace UnityEngine
 
         private static List<MonoBehaviour> LiveBehaviours()
         {
-            return objects.Where(o => o.inScene && o.activeInHierarchy).SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList();
+            return objects.Where(o => o.live).SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList();
         }
 
         private static bool Live(MonoBehaviour behaviour)

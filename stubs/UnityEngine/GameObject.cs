@@ -35,7 +35,8 @@ namespace UnityEngine
             get { return _activeSelf && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
         }
 
-        internal bool inScene { get { return !destroyed && !transform.root.gameObject.isAsset; } }
+        /// <summary>Active in the scene (not destroyed, not under a prefab asset), so its scripts run and lookups find it.</summary>
+        internal bool live { get { return !destroyed && !transform.root.gameObject.isAsset && activeInHierarchy; } }
 
         public void SetActive(bool value)
         {
@@ -56,7 +57,7 @@ namespace UnityEngine
         {
             var component = (Component)Activator.CreateInstance(componentType);
             Attach(component);
-            if (component is MonoBehaviour behaviour && activeInHierarchy && inScene) behaviour.DoAwake();
+            if (component is MonoBehaviour behaviour && live) behaviour.DoAwake();
             return component;
         }
 
@@ -70,7 +71,7 @@ namespace UnityEngine
             var parts = name.Split('/');
             foreach (var go in EngineHost.objects)
             {
-                if (!go.inScene || !go.activeInHierarchy) continue;
+                if (!go.live) continue;
                 var t = go.transform;
                 int i = parts.Length - 1;
                 while (i >= 0 && t != null && t.name == parts[i])
@@ -140,10 +141,10 @@ namespace UnityEngine
 
         internal void AwakeTree()
         {
-            if (!activeInHierarchy || !inScene) return;
+            if (!live) return;
             foreach (var go in Tree())
             {
-                if (!go.activeInHierarchy) continue;
+                if (!go.live) continue;
                 foreach (var behaviour in go.components.OfType<MonoBehaviour>().ToList()) behaviour.DoAwake();
             }
         }

@@ -87,7 +87,7 @@ namespace UnityEngine
         /// <summary>The live components of type T on active objects in the scene.</summary>
         public static T[] FindObjectsOfType<T>() where T : Object
         {
-            return EngineHost.objects.Where(o => o.inScene && o.activeInHierarchy).SelectMany(o => o.components).OfType<T>().ToArray();
+            return EngineHost.objects.Where(o => o.live).SelectMany(o => o.components).OfType<T>().ToArray();
         }
 
         public static void Destroy(Object obj) { Destroy(obj, 0f); }

@@ -1,5 +1,6 @@
 // Stand-ins for Unity's Mesh, MeshFilter and Camera (Unity engine). Nothing is drawn.
 using System;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -63,15 +64,7 @@ namespace UnityEngine
         /// <summary>The first live camera in the scene.</summary>
         public static Camera main
         {
-            get
-            {
-                foreach (var go in EngineHost.objects)
-                {
-                    var camera = go.GetComponent<Camera>();
-                    if (go.inScene && go.activeInHierarchy && camera != null) return camera;
-                }
-                return null;
-            }
+            get { return FindObjectsOfType<Camera>().FirstOrDefault(); }
         }
 
         /// <summary>A ray from the camera through the screen point, for a perspective camera.</summary>
