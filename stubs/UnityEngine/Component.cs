@@ -41,12 +41,6 @@ namespace UnityEngine
         internal bool awoken;
         internal bool started;
 
-        internal void ClearLifecycle()
-        {
-            awoken = false;
-            started = false;
-        }
-
         internal void DoAwake()
         {
             if (awoken) return;

@@ -104,7 +104,6 @@ namespace UnityEngine
                 var clone = (Component)Activator.CreateInstance(component.GetType());
                 CopySerializedFields(component, clone);
                 if (clone is Transform t) t.ClearHierarchy();
-                if (clone is MonoBehaviour b) b.ClearLifecycle();
                 copy.Attach(clone);
                 map[component] = clone;
             }
@@ -117,12 +116,14 @@ namespace UnityEngine
 
         /// <summary>
         /// As Unity serializes them: the engine's own state, and a script's public fields; a
-        /// script's private fields keep the values its constructor gives.
+        /// script's private fields keep the values its constructor gives, and its lifecycle starts
+        /// anew.
         /// </summary>
         private static void CopySerializedFields(Component from, Component to)
         {
             for (var type = from.GetType(); type != typeof(Object); type = type.BaseType)
             {
+                if (type == typeof(MonoBehaviour)) continue;
                 foreach (var field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
                     if (field.IsPublic || type.Assembly == typeof(Object).Assembly) field.SetValue(to, field.GetValue(from));
