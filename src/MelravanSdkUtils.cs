@@ -227,13 +227,16 @@ public class MelravanSdkUtils : MonoBehaviour
                     // On success obj1 and obj2 are the bool flags isRealNameVerified and isAdult,
                     // so the casts hold only on this branch; on failure they carry an error code
                     // and message.
-                    if (!(bool)obj1 || !(bool)obj2)
+                    bool isexit = !(bool)obj1 || !(bool)obj2;
+                    if (OnSdkAntiAddiction != null) OnSdkAntiAddiction(0, isexit, "");
+                    if (isexit)
                     {
                         Application.Quit();
                     }
                 }
                 else
                 {
+                    if (OnSdkAntiAddiction != null) OnSdkAntiAddiction((int)obj1, result.AutoPopup, (string)obj2);
                     if(result.AutoPopup)
                     {
                         Application.Quit();

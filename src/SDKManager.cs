@@ -55,6 +55,7 @@ public class SDKManager : MonoBehaviour
 
     {
 
+        MelravanSdkUtils.OnSdkAntiAddiction += OnAntiAddiction;
         MelravanSdkUtils.Initialize();
 
     }

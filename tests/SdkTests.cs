@@ -120,9 +120,21 @@ public class SdkTests : SceneTest
         MediationAdService.userClicksAd = true;
         Assert.True(MelravanSdkUtils.IsShowFullScreenAdAvailable());
         bool? clicked = null;
-        MelravanSdkUtils.ShowFullScreenAd(c => clicked = c, "插屏视频|关卡结束|插屏|1|关卡结束");
-        EngineHost.RunFrames(2);
+        int requests = 0;
+        System.Action onRequest = () => requests++;
+        Melravan.SDK.FullScreenAdManager.Mediation_FullScreenVideoAd_OnRequest += onRequest;
+        try
+        {
+            MelravanSdkUtils.ShowFullScreenAd(c => clicked = c, "插屏视频|关卡结束|插屏|1|关卡结束");
+            EngineHost.RunFrames(2);
+        }
+        finally
+        {
+            Melravan.SDK.FullScreenAdManager.Mediation_FullScreenVideoAd_OnRequest -= onRequest;
+        }
         Assert.True(clicked);
+        Assert.Equal(1, requests);
+        Assert.Equal(requests, Sent("melravan_game_request").Count(json => json.Contains("插屏视频")));
     }
 
     [Fact]
@@ -255,8 +267,10 @@ public class SdkTests : SceneTest
         LGSDKDevKit.RealNameService.SetDeviceRealName(verified, adult);
         LGSDKCore.isOffline = offline;
         LGAbsRealName.GlobalAntiAddictionCallback(new LGAntiAddictionResult { AutoPopup = autoPopup });
-        EngineHost.RunFrame();
+        var log = Log(EngineHost.RunFrame);
         Assert.Equal(quits, Application.quitRequested);
+        var errorcode = offline ? LGSDKCore.NetworkErrorCode : 0;
+        Assert.Contains(string.Format("AntiAddictionManager: OnAntiAddiction(), errorcode={0}, isexit={1}, msgstring=", errorcode, quits), log);
     }
 
     [Fact]

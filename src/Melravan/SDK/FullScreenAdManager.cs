@@ -59,6 +59,7 @@ namespace Melravan.SDK
 			}
 			p.isExpressAd = true;
 			ReporterManager.Instance.melravan_game_request("插屏视频");
+			if (Mediation_FullScreenVideoAd_OnRequest != null) Mediation_FullScreenVideoAd_OnRequest();
 			(absMediation as LGAbsFullScreenVideoAd).LoadFullScreenAd(p);
         }
 
