@@ -141,16 +141,18 @@ public static class LGSDKDevKit
         {
             UnityDispatcher.PostTask(() =>
             {
-                if (LGSDKCore.isOffline || !verified)
-                {
-                    if (LGAbsRealName.GlobalRealNameFailCallback != null)
-                        LGAbsRealName.GlobalRealNameFailCallback(LGSDKCore.isOffline ? LGSDKCore.NetworkErrorCode : NotVerifiedErrorCode, LGSDKCore.isOffline ? "network unavailable" : "real name not verified");
-                }
+                if (LGSDKCore.isOffline) RealNameFail(LGSDKCore.NetworkErrorCode, "network unavailable");
+                else if (!verified) RealNameFail(NotVerifiedErrorCode, "real name not verified");
                 else if (LGAbsRealName.GlobalRealNameSuccessCallback != null)
                 {
                     LGAbsRealName.GlobalRealNameSuccessCallback(adult);
                 }
             });
+        }
+
+        private static void RealNameFail(int code, string message)
+        {
+            if (LGAbsRealName.GlobalRealNameFailCallback != null) LGAbsRealName.GlobalRealNameFailCallback(code, message);
         }
     }
 }
