@@ -56,10 +56,10 @@ public class UiExample
         {
             var button = example.buttons[index];
             button.onClick.Invoke();
-            EngineHost.RunFrame();
+            var frames = 0;
+            for (; button != null; frames++) EngineHost.RunFrame();
             Console.WriteLine("clicked " + button.name + ": hands shown " + string.Join(", ", example.chars.hands.Where(h => h.activeSelf).Select(h => h.name))
-                + "; panel width " + example.handBtns.sizeDelta.x + "; button destroyed " + (button == null) + "; buttons left " + example.handBtns.childCount);
-            EngineHost.RunFrames(8);
+                + "; panel width " + example.handBtns.sizeDelta.x + "; button reached " + example.chars.moveTarget + " and was destroyed after " + frames + " frames; buttons left " + example.handBtns.childCount);
         }
         Console.WriteLine("charShow after " + Time.frameCount + " frames: turned " + (2 * Math.Acos(example.chars.transform.rotation.w) * 180 / Math.PI).ToString("F2") + " degrees");
         Console.WriteLine("power text: " + example.power.text.GetComponent<Text>().text);
@@ -67,11 +67,12 @@ public class UiExample
         var player = new GameObject("Speaker", typeof(AudioSource), typeof(playAudio));
         player.GetComponent<playAudio>().audioGO();
         Console.WriteLine("Speaker's AudioSource playing: " + player.GetComponent<AudioSource>().isPlaying);
-        var rubble = new GameObject("Rubble", typeof(AudioSource), typeof(DestoryAudio));
-        var rubbleSource = rubble.GetComponent<AudioSource>();
+        var rubble = new GameObject("Rubble", typeof(DestoryAudio));
+        rubble.GetComponent<DestoryAudio>().des = new AudioClip { name = "des" };
         UnityEngine.Object.Destroy(rubble);
         EngineHost.RunFrame();
-        Console.WriteLine("Rubble destroyed " + (rubble == null) + ", its AudioSource played " + rubbleSource.isPlaying);
+        var oneShot = GameObject.Find("One shot audio").GetComponent<AudioSource>();
+        Console.WriteLine("Rubble destroyed " + (rubble == null) + "; its clip " + oneShot.clip.name + " plays on " + oneShot.name + ": " + oneShot.isPlaying);
 
         foreach (Action load in new Action[] { example.menu.LoadScene01, example.menu.LoadScene02, example.menu.LoadScene03 })
         {

@@ -15,7 +15,7 @@ public class DestoryAudio : MonoBehaviour
 
     private void OnDestroy()
     {
-        // Needs an AudioSource on this same object; it plays when this component is destroyed.
-        GetComponent<AudioSource>().Play();
+        // The clip plays on an object of its own, which outlives this one.
+        AudioSource.PlayClipAtPoint(des, transform.position);
     }
 }

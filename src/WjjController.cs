@@ -24,6 +24,9 @@ public class WjjController : MonoBehaviour
     private BodyController body;
     private ArmController arm;
     public BoxCollider attackColler;
+    // Set while a live monster stays in the attack trigger, until the next Update: Attack then
+    // outranks Idle and Move.
+    private bool isAttacking;
 
     void Awake()
     {
@@ -65,7 +68,7 @@ public class WjjController : MonoBehaviour
             transform.position = moveTargetPosition;
         }
 
-        SetState(WJJState.Move);
+        SetState(isAttacking ? WJJState.Attack : WJJState.Move);
     }
 
     public void InitBody()
@@ -104,11 +107,13 @@ public class WjjController : MonoBehaviour
         var v = Input.GetAxis("Vertical");
         if (h == 0 && v == 0)
         {
-            SetState(WJJState.Idle);
+            SetState(isAttacking ? WJJState.Attack : WJJState.Idle);
+            isAttacking = false;
             return;
         }
 
         MoveDir(new Vector3(h, 0, v));
+        isAttacking = false;
     }
 
     public void SetState(WJJState state)
@@ -135,6 +140,7 @@ public class WjjController : MonoBehaviour
         // Dead monsters still inside the trigger are ignored.
         if (monster != null && monster.IsAlive)
         {
+            isAttacking = true;
             SetState(WJJState.Attack);
             AttackMonster(monster); // 攻击间隔已有attackSpeed控制，这里不再额外判断
         }

@@ -27,12 +27,12 @@ public class addHandBtn : MonoBehaviour
         if (isMove)
         {
             // Moves at most 15 units per frame.
-            transform.localPosition = Vector3.MoveTowards(gameObject.transform.position, chars.moveTarget, 15);
-            // Destroy takes effect after this frame, so the step above still shows once.
-            Destroy(gameObject);
+            transform.position = Vector3.MoveTowards(gameObject.transform.position, chars.moveTarget, 15);
+            // The button is destroyed once it has reached the target.
             if (transform.position == chars.moveTarget)
             {
                 isMove = false;
+                Destroy(gameObject);
             }
         }
     }

@@ -87,6 +87,21 @@ public class BattleTests : SceneTest
         EngineHost.RunFrame();
         Assert.Equal(WJJState.Move, body.State);
         Assert.Equal(WJJState.Move, arm.State);
+
+        // While a live monster stays in the trigger, Attack outranks Move and Idle; it ends with
+        // the first frame the monster is gone.
+        var start = player.transform.position;
+        BattleExample.Touch(scene.goDownMonster);
+        body.State = WJJState.None;
+        EngineHost.RunFrame();
+        Assert.NotEqual(start, player.transform.position);
+        Input.SetAxis("Vertical", 0);
+        BattleExample.Touch(scene.goDownMonster);
+        EngineHost.RunFrame();
+        Assert.Equal(WJJState.Attack, player.State);
+        Assert.Equal(WJJState.None, body.State);
+        EngineHost.RunFrame();
+        Assert.Equal(WJJState.Idle, body.State);
     }
 
     [Fact]

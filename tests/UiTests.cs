@@ -27,6 +27,8 @@ public class UiTests : SceneTest
     [Fact]
     public void ClickingAHandButtonShowsTheNextHandAndRemovesTheButton()
     {
+        // The panel sits off the origin, as UI under a canvas does; the target is in world space.
+        scene.handBtns.position = new Vector3(100, 50, 0);
         EngineHost.RunFrame();
         var button = scene.buttons[1];
         var start = button.transform.position;
@@ -34,9 +36,13 @@ public class UiTests : SceneTest
         EngineHost.RunFrame();
         Assert.Equal(new[] { true, false, false }, scene.chars.hands.Select(h => h.activeSelf));
         Assert.Equal(360, scene.handBtns.sizeDelta.x);
-        Assert.True(button == null);
-        Assert.Equal(Vector3.MoveTowards(start, scene.chars.moveTarget, 15), button.transform.localPosition);
+        Assert.True(button != null);
+        Assert.Equal(Vector3.MoveTowards(start, scene.chars.moveTarget, 15), button.transform.position);
         Assert.True(scene.chars.transform.rotation == Quaternion.Euler(new Vector3(0, 0.1f, 0)));
+        // It travels to the target at 15 a frame and is destroyed on arrival.
+        var frames = 1;
+        for (; button != null && frames < 100; frames++) EngineHost.RunFrame();
+        Assert.Equal(System.Math.Ceiling((scene.chars.moveTarget - start).magnitude / 15), frames);
 
         // Hands unlock in array order, and the width counts the buttons other than the one clicked.
         scene.buttons[3].onClick.Invoke();
@@ -60,10 +66,14 @@ public class UiTests : SceneTest
         Assert.True(speaker.GetComponent<AudioSource>().isPlaying);
 
         var rubble = new GameObject("Rubble", typeof(AudioSource), typeof(DestoryAudio));
-        var source = rubble.GetComponent<AudioSource>();
+        var clip = new AudioClip();
+        rubble.GetComponent<DestoryAudio>().des = clip;
         Object.Destroy(rubble);
-        Assert.False(source.isPlaying);
+        Assert.True(GameObject.Find("One shot audio") == null);
         EngineHost.RunFrame();
+        var source = GameObject.Find("One shot audio").GetComponent<AudioSource>();
+        Assert.True(rubble == null);
+        Assert.Same(clip, source.clip);
         Assert.True(source.isPlaying);
     }
 }

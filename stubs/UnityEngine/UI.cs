@@ -52,11 +52,21 @@ namespace UnityEngine
     public class AudioSource : Component
     {
         public bool isPlaying { get; private set; }
+        public AudioClip clip { get; set; }
 
         public void Play()
         {
             isPlaying = true;
             Debug.Log("AudioSource.Play: " + name);
+        }
+
+        /// <summary>Plays the clip from a new object of its own at the position.</summary>
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position)
+        {
+            var source = new GameObject("One shot audio", typeof(AudioSource)).GetComponent<AudioSource>();
+            source.transform.position = position;
+            source.clip = clip;
+            source.Play();
         }
     }
 
