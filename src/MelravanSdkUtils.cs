@@ -206,6 +206,11 @@ public class MelravanSdkUtils : MonoBehaviour
 
     private void Init()
     {
+        if (IsInitialized)
+        {
+            return;
+        }
+        IsInitialized = true;
 
         Debug.Log("CurrentSdkVersion : 2.0.4.1");
         modules.Add(SDKModule.RewardVideo, new RewardVideoAdManager("RewardVideo"));
@@ -537,8 +542,7 @@ public class MelravanSdkUtils : MonoBehaviour
     }
 
     /// <summary>
-    /// Calling this after Start with AutoInitSdk on runs Init twice, and modules.Add then throws on
-    /// the duplicate RewardVideo key.
+    /// Calling this after Start with AutoInitSdk on does nothing more: Init runs once.
     /// </summary>
     public static void Initialize()
     {

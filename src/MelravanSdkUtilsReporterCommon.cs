@@ -35,12 +35,11 @@ public class MelravanSdkUtilsReporterCommon : MonoBehaviour, IReporter
 	}
 
     /// <summary>
-    /// The floats mchangeC and moneyleftC are formatted with the current culture, so a culture
-    /// using a comma decimal separator would write 1,5 and break the JSON number.
+    /// The floats mchangeC and moneyleftC are written with a decimal point whatever the culture.
     /// </summary>
     public void melravan_game_moneyflow(int moneytype, int addorreduce, float mchangeC, int mchangeM, float moneyleftC, int moneyleftM, string reason, int moneyid = 0, string moneyname = "货币名", string subreason = "原因")
     {
-        MelravanSdkUtils.Report("melravan_game_moneyflow", "{" + string.Format("\"moneytype\":{0},\"moneyid\":{1},\"moneyname\":\"{2}\",\"addorreduce\":{3},\"mchangeC\":{4},\"mchangeM\":{5},\"moneyleftC\":{6},\"moneyleftM\":{7},\"reason\":\"{8}\",\"subreason\":\"{9}\"", moneytype, moneyid, moneyname, addorreduce, mchangeC, mchangeM, moneyleftC, moneyleftM, reason, subreason) + "}");
+        MelravanSdkUtils.Report("melravan_game_moneyflow", "{" + string.Format(System.Globalization.CultureInfo.InvariantCulture, "\"moneytype\":{0},\"moneyid\":{1},\"moneyname\":\"{2}\",\"addorreduce\":{3},\"mchangeC\":{4},\"mchangeM\":{5},\"moneyleftC\":{6},\"moneyleftM\":{7},\"reason\":\"{8}\",\"subreason\":\"{9}\"", moneytype, moneyid, moneyname, addorreduce, mchangeC, mchangeM, moneyleftC, moneyleftM, reason, subreason) + "}");
     }
 
     public void melravan_game_itemflow(int itemtype, int itemid, string itemname, int addorreduce, int ichange, int itemleft, string reason, string subreason = "原因", int moneytype = 0, int mchange = 0, int isbind = 0)
@@ -259,9 +258,9 @@ public class MelravanSdkUtilsReporterCommon : MonoBehaviour, IReporter
     public void melravan_game_battlemap(int mapid, int battleresult, int costtime, int settime, int movetime, float droplocationX, float droplocationY, float droplocationZ, int loadweight, int maxleftcargoid, int maxleftcargoamount,
             int leftcargoamount, int finishedorderamount, int battletype, int mapchapter, int addhopper, int addrope, int packcarnumber, int packcargonumber)
     {
-        // The three drop location floats are formatted with the current culture, which has the
-        // same decimal separator risk as the money flow event.
-        MelravanSdkUtils.Report("melravan_game_battlemap", "{" + string.Format("\"mapid\":{0},\"battleresult\":{1},\"costtime\":{2},\"settime\":{3},\"movetime\":{4},\"droplocationX\":{5},\"droplocationY\":{6},\"droplocationZ\":{7},\"loadweight\":{8},\"maxleftcargoid\":{9},\"maxleftcargoamount\":{10}," +
+        // The three drop location floats are written with a decimal point, as in the money flow
+        // event.
+        MelravanSdkUtils.Report("melravan_game_battlemap", "{" + string.Format(System.Globalization.CultureInfo.InvariantCulture, "\"mapid\":{0},\"battleresult\":{1},\"costtime\":{2},\"settime\":{3},\"movetime\":{4},\"droplocationX\":{5},\"droplocationY\":{6},\"droplocationZ\":{7},\"loadweight\":{8},\"maxleftcargoid\":{9},\"maxleftcargoamount\":{10}," +
             "\"leftcargoamount\":{11},\"finishedorderamount\":{12},\"battletype\":{13},\"mapchapter\":{14},\"addhopper\":{15},\"addrope\":{16},\"packcarnumber\":{17},\"packcargonumber\":{18}", mapid, battleresult, costtime, settime, movetime, droplocationX, droplocationY, droplocationZ, loadweight, maxleftcargoid, maxleftcargoamount,
             leftcargoamount, finishedorderamount, battletype, mapchapter, addhopper, addrope, packcarnumber, packcargonumber) + "}");
     }
@@ -290,9 +289,13 @@ public class MelravanSdkUtilsReporterCommon : MonoBehaviour, IReporter
 	// Use this for initialization
 	void Start()
     {
-		// The handler is subscribed in Start and never removed, so the static event keeps this
-		// component referenced after it is destroyed.
+		// The handler is subscribed in Start and removed in OnDestroy.
 		MelravanSdkUtils.enableAudio += Controller_enableAudio;
+	}
+
+	void OnDestroy()
+	{
+		MelravanSdkUtils.enableAudio -= Controller_enableAudio;
 	}
 
 	public void Controller_enableAudio(bool enable)

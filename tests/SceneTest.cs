@@ -18,6 +18,7 @@ public abstract class SceneTest
         LGSDKDevKit.DevKitBaseService.blockedWords.Clear();
         LGSDKDevKit.RealNameService.SetDeviceRealName(false, false);
         MediationAdService.userClicksAd = false;
+        MediationAdService.userSkipsAd = false;
         MelravanSdkUtils.NoAdsTest = false;
     }
 

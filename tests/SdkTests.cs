@@ -80,6 +80,14 @@ public class SdkTests : SceneTest
         Assert.Single(Sent("melravan_game_request"));
         EngineHost.RunFrame();
         Assert.True(MelravanSdkUtils.IsRewardVideoAvailable());
+
+        // A skipped video earns nothing, and the ad closes once, on its close event.
+        MediationAdService.userSkipsAd = true;
+        SDKManager.Instance.PlayAd(results.Add, RewardDescription);
+        EngineHost.RunFrames(2);
+        Assert.Equal(new[] { true, false }, results);
+        Assert.Equal(2, Sent("melravan_game_show_end").Length);
+        Assert.Equal(2, Sent("melravan_game_request").Length);
     }
 
     [Fact]

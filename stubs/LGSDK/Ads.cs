@@ -1,6 +1,7 @@
 // Stand-in for the ByteDance LG SDK's mediation ads (not available here): a load whose request
 // has no Android ad id fails, otherwise it loads; a show raises show, then (on the next frame) a
-// click if the host says the user clicks, the reward check for reward video, and close.
+// click if the host says the user clicks, the video's skip (if the host says the user skips) or
+// complete, the reward check for a completed reward video, and close.
 using System;
 
 namespace ByteDance.Union
@@ -90,8 +91,13 @@ namespace ByteDance.Union
 
         public void ShowRewardAd()
         {
-            Show(() => { if (OnAdClick_Interaction != null) OnAdClick_Interaction(); },
-                () => { if (OnRewardAdVerify_Interaction != null) OnRewardAdVerify_Interaction(true, 1, ""); });
+            Show(() => { if (OnAdClick_Interaction != null) OnAdClick_Interaction(); }, () =>
+            {
+                var skipped = LGSDKAd.MediationAdService.userSkipsAd;
+                var end = skipped ? Android_OnSkippedVideo_Interaction : Android_OnVideoComplete_Interaction;
+                if (end != null) end();
+                if (!skipped && OnRewardAdVerify_Interaction != null) OnRewardAdVerify_Interaction(true, 1, "");
+            });
         }
     }
 
@@ -110,7 +116,11 @@ namespace ByteDance.Union
 
         public void ShowFullScreenAd()
         {
-            Show(() => { if (OnVideoAdClick_Interaction != null) OnVideoAdClick_Interaction(); }, () => { });
+            Show(() => { if (OnVideoAdClick_Interaction != null) OnVideoAdClick_Interaction(); }, () =>
+            {
+                var end = LGSDKAd.MediationAdService.userSkipsAd ? OnSkippedVideo_Interaction : OnVideoComplete_Interaction;
+                if (end != null) end();
+            });
         }
     }
 }
@@ -124,6 +134,9 @@ namespace ByteDance.Union.LGSDKAd
 
         /// <summary>Stand-in's own: the host says whether the user clicks each ad shown.</summary>
         public static bool userClicksAd;
+
+        /// <summary>Stand-in's own: the host says whether the user skips each video shown.</summary>
+        public static bool userSkipsAd;
 
         public static LGAbsRewardVideoAd CreateRewardVideoAd() { return new LGAbsRewardVideoAd(); }
 

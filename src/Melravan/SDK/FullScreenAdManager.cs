@@ -143,22 +143,20 @@ namespace Melravan.SDK
         }
 
         /// <summary>
-        /// A completed video is treated as closed. Together with the close event, OnClose can run
-        /// more than once for one show, but the cleared callback limits the caller to one
-        /// notification.
+        /// A completed video may still show its end card; only the close event closes the ad.
         /// </summary>
         void OnVideoComplete()
         {
-            base.OnClose();
+            base.OnTimeOver();
 
         }
 
         /// <summary>
-        /// A skipped video also ends the ad through OnClose.
+        /// A skipped video does not close the ad either.
         /// </summary>
         void OnSkippedVideo()
         {
-            base.OnClose();
+            base.OnSkip();
         }
 
         public static event System.Action Mediation_FullScreenVideoAd_OnRequest;

@@ -151,18 +151,18 @@ namespace Melravan.SDK
         }
 
         /// <summary>
-        /// These Android-only completion and skip events also close the ad, in addition to the
-        /// close event.
+        /// These Android-only completion and skip events come while the ad is still shown; only the
+        /// close event closes it.
         /// </summary>
         void Android_OnVideoComplete()
         {
-            base.OnClose();
+            base.OnTimeOver();
 
         }
 
         void Android_OnSkippedVideo()
         {
-            base.OnClose();
+            base.OnSkip();
         }
     }
 }
