@@ -30,7 +30,7 @@ namespace ByteDance.Union
             });
         }
 
-        protected void Show(Action onClick, Action onEnd)
+        protected void Show(Action onClick, Action onSkipped, Action onCompleted)
         {
             Answer(() =>
             {
@@ -43,7 +43,8 @@ namespace ByteDance.Union
                 Answer(() =>
                 {
                     if (LGSDKAd.MediationAdService.userClicksAd) onClick();
-                    onEnd();
+                    if (LGSDKAd.MediationAdService.userSkipsAd) onSkipped();
+                    else onCompleted();
                     if (OnAdClose_Interaction != null) OnAdClose_Interaction();
                 });
             });
@@ -91,13 +92,13 @@ namespace ByteDance.Union
 
         public void ShowRewardAd()
         {
-            Show(() => { if (OnAdClick_Interaction != null) OnAdClick_Interaction(); }, () =>
-            {
-                var skipped = LGSDKAd.MediationAdService.userSkipsAd;
-                var end = skipped ? Android_OnSkippedVideo_Interaction : Android_OnVideoComplete_Interaction;
-                if (end != null) end();
-                if (!skipped && OnRewardAdVerify_Interaction != null) OnRewardAdVerify_Interaction(true, 1, "");
-            });
+            Show(() => { if (OnAdClick_Interaction != null) OnAdClick_Interaction(); },
+                () => { if (Android_OnSkippedVideo_Interaction != null) Android_OnSkippedVideo_Interaction(); },
+                () =>
+                {
+                    if (Android_OnVideoComplete_Interaction != null) Android_OnVideoComplete_Interaction();
+                    if (OnRewardAdVerify_Interaction != null) OnRewardAdVerify_Interaction(true, 1, "");
+                });
         }
     }
 
@@ -116,11 +117,9 @@ namespace ByteDance.Union
 
         public void ShowFullScreenAd()
         {
-            Show(() => { if (OnVideoAdClick_Interaction != null) OnVideoAdClick_Interaction(); }, () =>
-            {
-                var end = LGSDKAd.MediationAdService.userSkipsAd ? OnSkippedVideo_Interaction : OnVideoComplete_Interaction;
-                if (end != null) end();
-            });
+            Show(() => { if (OnVideoAdClick_Interaction != null) OnVideoAdClick_Interaction(); },
+                () => { if (OnSkippedVideo_Interaction != null) OnSkippedVideo_Interaction(); },
+                () => { if (OnVideoComplete_Interaction != null) OnVideoComplete_Interaction(); });
         }
     }
 }
