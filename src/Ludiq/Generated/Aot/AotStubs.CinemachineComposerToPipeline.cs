@@ -12,24 +12,24 @@ namespace Ludiq.Generated.Aot
         {
 			// Both operands are default, which is null. Their values never matter, because the
 			// body exists only so the operator and the generic types below are referenced.
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
 			// This compiles to a call to the == overload declared on UnityEngine.Object. The
 			// components inherit that overload rather than declaring their own, so the stub names
 			// the base type and not CinemachineComposer.
-			_ = a == c;
+			_ = left == right;
 
 			// Constructing the closed generic type makes the ahead-of-time compiler emit code for
 			// exactly two Object parameters and a bool result. A generic combination that is only
 			// formed through reflection at run time has no compiled code on such platforms.
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Referencing the overload that takes both operands keeps it compiled for these type
 			// arguments.
-			d.Invoke(null, a, c);
+			invoker.Invoke(null, left, right);
 // This references a second Invoke overload that takes only the target argument, so it is kept
 // alongside the one above.
-d.Invoke(null);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -39,20 +39,20 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineComposer_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
 			// The cast calls UnityEngine.Object's implicit bool operator, which is the truth test
 			// used when an object stands in for a condition. For a null operand, as here, it
 			// yields false.
-			_ = (bool)a;
+			_ = (bool)operand;
 
 			// With one parameter type plus the bool result, this invoker takes two type arguments
 			// instead of three. That is a different closed generic type, so it needs its own
 			// reference.
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
 // The shorter Invoke overload is referenced for this type combination as well.
-c.Invoke(null);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -62,19 +62,19 @@ c.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineComposer_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
 			// This calls UnityEngine.Object's != overload and not a negation of ==, which is why
 			// the comparison is written out here.
-			_ = a != c;
+			_ = left != right;
 
 			// The invoker signature matches the equality stub. The closed generic type is already
 			// referenced there, but this method's own references would keep it if that stub were
 			// removed.
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -84,39 +84,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineConfiner_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineConfiner_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineConfiner_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -125,39 +125,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineDollyCart_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineDollyCart_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineDollyCart_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -167,39 +167,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineExtension_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineExtension_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineExtension_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -208,39 +208,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineExternalCamera_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineExternalCamera_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineExternalCamera_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -249,39 +249,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFixedSignal_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFixedSignal_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFixedSignal_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -290,39 +290,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFollowZoom_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFollowZoom_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFollowZoom_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -331,39 +331,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFramingTransposer_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFramingTransposer_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFramingTransposer_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -372,39 +372,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFreeLook_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFreeLook_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineFreeLook_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -413,39 +413,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineGroupComposer_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineGroupComposer_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineGroupComposer_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -454,39 +454,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLockToTarget_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLockToTarget_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLockToTarget_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -495,39 +495,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLookAt_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLookAt_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineHardLookAt_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -536,39 +536,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineImpulseListener_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineImpulseListener_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineImpulseListener_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -577,39 +577,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineImpulseSource_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineImpulseSource_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineImpulseSource_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -618,39 +618,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineMixingCamera_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineMixingCamera_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineMixingCamera_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -659,39 +659,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineOrbitalTransposer_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineOrbitalTransposer_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachineOrbitalTransposer_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -701,39 +701,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePath_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePath_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePath_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -743,39 +743,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePathBase_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePathBase_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePathBase_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		/// <summary>
@@ -785,39 +785,39 @@ d.Invoke(null);
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePipeline_op_Equality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a == c;
+			_ = left == right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePipeline_op_Implicit()
         {
-			UnityEngine.Object a = default;
+			UnityEngine.Object operand = default;
 
-			_ = (bool)a;
+			_ = (bool)operand;
 
-			var c = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			c.Invoke(null, a);
-c.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, operand);
+invoker.Invoke(null);
         }
 
 		[UnityEngine.Scripting.Preserve]
         public static void Cinemachine_CinemachinePipeline_op_Inequality()
         {
-			UnityEngine.Object a = default;
-			UnityEngine.Object c = default;
+			UnityEngine.Object left = default;
+			UnityEngine.Object right = default;
 
-			_ = a != c;
+			_ = left != right;
 
-			var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			d.Invoke(null, a, c);
-d.Invoke(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, left, right);
+invoker.Invoke(null);
         }
     }
 }
