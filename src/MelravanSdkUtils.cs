@@ -43,8 +43,7 @@ public class MelravanSdkUtils : MonoBehaviour
         {
             return;
         }
-        string str = format;
-        Debug.LogFormat(string.Format("<color={0}>{1}</color>", "#FF33FF", str), args);
+        Debug.LogFormat(string.Format("<color={0}>{1}</color>", "#FF33FF", format), args);
     }
     public static bool IsRewardVideoAvailable()
     {
@@ -70,9 +69,9 @@ public class MelravanSdkUtils : MonoBehaviour
         // With no registered module the callback is never invoked, so callers must not wait on it.
         if (module_rv != null)
         {
-            module_rv.ShowAd((parm1, parm2) =>
+            module_rv.ShowAd((isRewarded, isJumpLink) =>
             {
-                callback(parm1, parm2);
+                callback(isRewarded, isJumpLink);
             }, description);
         }
 
@@ -83,19 +82,19 @@ public class MelravanSdkUtils : MonoBehaviour
         {
             return false;
         }
-        var module_rv = GetModule<AdsBase>(SDKModule.FullScreenAd);
-        if (module_rv == null) { return false; }
-        return module_rv.IsAvailable();
+        var module_fs = GetModule<AdsBase>(SDKModule.FullScreenAd);
+        if (module_fs == null) { return false; }
+        return module_fs.IsAvailable();
     }
 
     public static void ShowFullScreenAd(Action<bool> callback, string description)
     {
         // Unlike the reward video path, this ignores NoAdsTest and needs a FullScreenAdManager
         // registered; the cast in GetModule throws if another module type sits under this key.
-        var module_rv = GetModule<FullScreenAdManager>(SDKModule.FullScreenAd);
-        if (module_rv != null)
+        var module_fs = GetModule<FullScreenAdManager>(SDKModule.FullScreenAd);
+        if (module_fs != null)
         {
-            module_rv.ShowAd((isRewarded, isJumpLink) =>
+            module_fs.ShowAd((isRewarded, isJumpLink) =>
             {
                 if (callback != null)
                 {
@@ -481,7 +480,7 @@ public class MelravanSdkUtils : MonoBehaviour
 
     private static T GetModule<T>(SDKModule type)
     {
-        return (T)((object)GetModule(type));
+        return (T)GetModule(type);
     }
 
     private static IMelravanSDKListener GetModule(SDKModule type)
