@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Implements EG.IReporter and also wraps one, so it can stand wherever an IReporter is expected.
+/// Implements ZENROTIA.IReporter and also wraps one, so it can stand wherever an IReporter is expected.
 /// </summary>
 public class ReporterManager : MonoBehaviour, ZENROTIA.IReporter
 {
