@@ -83,7 +83,7 @@ public class WjjController : MonoBehaviour
     {
         arm = Instantiate(armPrefab, transform);
         arm.transform.localPosition = new Vector3(0, 1.87f, 0);
-        arm.transform.rotation = Quaternion.Euler(Vector3.zero);
+        arm.transform.rotation = Quaternion.identity;
         arm.transform.localScale = Vector3.one;
         // The trigger takes its centre and size from the arm before arm.Init runs.
         attackColler.center = arm.attackCenter;
